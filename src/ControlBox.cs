@@ -139,10 +139,11 @@ namespace WindowsFormsApp1
 
             int height = 0;
             // OfType<Panel> also counts panelTop (40), so with one row the height is 40 + 32 = 72,
-            // and with three rows it is 40 + 96 = 136.
+            // and with three rows it is 40 + 96 = 136. Rows 2 and 3 are counted from the count, as
+            // Visible reads false for every panel while the form or tab page is hidden.
             foreach (Panel control in panelMain.Controls.OfType<Panel>())
             {
-                if (control.Visible)
+                if ((control != panelControls2 || _valueTextCount >= 2) && (control != panelControls3 || _valueTextCount >= 3))
                     height += control.Height;
             }
             // MinimumSize is set before Size so the new height is not clamped by an older, larger

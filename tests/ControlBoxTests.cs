@@ -66,6 +66,15 @@ public class ControlBoxTests
         Assert.Equal(72, Find(box, "panelControls2").Top);
         Assert.Equal(104, Find(box, "panelControls3").Top);
         Assert.Equal(148, box.Height);
+
+        // Set on a form not yet shown, as in its constructor or on an unselected tab page.
+        var hidden = new ControlBox();
+        var form = new Form();
+        form.Controls.Add(hidden);
+        hidden.ValueTextCount = 3;
+        form.Show();
+        Assert.Equal(104, Find(hidden, "panelControls3").Top);
+        Assert.Equal(148, hidden.Height);
     }
 
     [Fact]
