@@ -130,11 +130,11 @@ namespace WindowsFormsApp1
         private void UpdateParentPanelSize()
         {
             // Reorder panels to ensure correct layout
-            panelMain.Controls.SetChildIndex(panelControls1, 2);
-            panelMain.Controls.SetChildIndex(panelControls2, 1);
             // Docked-Top controls stack from the highest child index down, so panelControls1
             // (index 2) sits under the title, then 2, then 3; panelTop stays at the last index and
             // is laid out first.
+            panelMain.Controls.SetChildIndex(panelControls1, 2);
+            panelMain.Controls.SetChildIndex(panelControls2, 1);
             panelMain.Controls.SetChildIndex(panelControls3, 0);
 
             int height = 0;
